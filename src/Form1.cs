@@ -132,6 +132,7 @@ namespace BreakOutGame
    
 
                 // Each pass moves the ball 10 px and waits 50 ms, about 20 frames a second.
+                Application.DoEvents();
                 Thread.Sleep(50);
                 // Refresh erases what was drawn through g, so every pass redraws the whole scene.
                 this.Refresh();

@@ -1,0 +1,53 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BreakOutGame.Tests
+{
+    // The game tests move the one mouse pointer, so they stay in this one class and never run side by side.
+    public class Form1Tests
+    {
+        [Fact]
+        public void TheProgramStartsAndKeepsRunning()
+        {
+            using (Process program = Process.Start("mono", "\"" + typeof(Form1).Assembly.Location + "\""))
+            {
+                bool ended = program.WaitForExit(4000);
+                if (!ended)
+                {
+                    program.Kill();
+                }
+                Assert.False(ended);
+            }
+        }
+
+        [Fact]
+        public void MissedBallsEndTheGame()
+        {
+            Cursor.Position = new Point(0, 0);
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                ((Button)form.Controls["buttonStartGame"]).PerformClick();
+
+                Assert.Equal("GAME OVER", form.Controls["textBoxNoB"].Text);
+                Assert.Equal("10", form.Controls["textBoxScore"].Text);
+            }
+        }
+
+        [Fact]
+        public void ThePaddleSendsTheBallBack()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Cursor.Position = form.PointToScreen(new Point(220, 350));
+                ((Button)form.Controls["buttonStartGame"]).PerformClick();
+
+                Assert.Equal("GAME OVER", form.Controls["textBoxNoB"].Text);
+                Assert.True(int.Parse(form.Controls["textBoxScore"].Text) > 10);
+            }
+        }
+    }
+}
