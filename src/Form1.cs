@@ -53,7 +53,8 @@ namespace BreakOutGame
 
             this.Refresh();
             deleteRectangle.Clear();
-            while (no > 0)
+            buttonStartGame.Enabled = false;
+            while (no > 0 && !this.IsDisposed)
             {
                 //check if ball collides with a rectangle
                 j = 0;
@@ -102,7 +103,7 @@ namespace BreakOutGame
                 }
 
 
-                if (ball.X > 620)
+                if (ball.X > this.ClientSize.Width - ball.Width - 10)
                 {
                     directionX = -10;
                 }
@@ -141,6 +142,11 @@ namespace BreakOutGame
             }
 
 
+            g.Dispose();
+            brushB.Dispose();
+            brushW.Dispose();
+            penR.Dispose();
+            buttonStartGame.Enabled = true;
             textBoxNoB.Text = "GAME OVER";
         }
 

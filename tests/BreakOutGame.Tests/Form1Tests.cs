@@ -49,5 +49,25 @@ namespace BreakOutGame.Tests
                 Assert.True(int.Parse(form.Controls["textBoxScore"].Text) > 10);
             }
         }
+
+        [Fact]
+        public void TheWindowClosesDuringPlay()
+        {
+            Cursor.Position = new Point(0, 0);
+            using (Form1 form = new Form1())
+            using (Timer close = new Timer())
+            {
+                close.Interval = 300;
+                close.Tick += (sender, e) => form.Close();
+                form.Show();
+                close.Start();
+                Stopwatch game = Stopwatch.StartNew();
+                ((Button)form.Controls["buttonStartGame"]).PerformClick();
+
+                // A whole game with the pointer parked takes more than 3 s.
+                Assert.True(form.IsDisposed);
+                Assert.True(game.ElapsedMilliseconds < 2000);
+            }
+        }
     }
 }
