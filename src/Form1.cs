@@ -17,35 +17,35 @@ namespace BreakOutGame
 
         private void buttonStartGame_Click(object sender, EventArgs e)
         {
-            int i, j, w;
+            int i, j, brickX;
             int score = 0;
             int no = 3;
             Rectangle ball = new Rectangle(100, 180, 20, 20);
             int directionX = 10;
             int directionY = 10;
-            int yyyy;
+            int brickY;
             List<int> deleteRectangle = new List<int>();
             Rectangle player = new Rectangle(370, 340, 80, 30);
             Rectangle[] rc1 = new Rectangle[100];
 
             List<Rectangle> rectangle = new List<Rectangle>();
             SolidBrush brushB = new SolidBrush(Color.Black);
-            SolidBrush brushW = new SolidBrush(Color.Green);
+            SolidBrush brushG = new SolidBrush(Color.Green);
             Pen penR = new Pen(Color.Black, 1);
             Graphics g = this.CreateGraphics();
 
-            yyyy = 80;
+            brickY = 80;
             // Builds 4 rows of 14 bricks, 56 in all, at y = 80, 110, 140, 170 and x = 40 to 560.
             // The 40 px step against a 35 px width leaves a 5 px gap.
             for (i = 1; i < 5; i++)
             {
-                w = 40;
+                brickX = 40;
                 for (j = 1; j < 15; j++)
                 {
-                    rectangle.Add(new Rectangle(w, yyyy, 35, 20));
-                    w += 40;
+                    rectangle.Add(new Rectangle(brickX, brickY, 35, 20));
+                    brickX += 40;
                 }
-                yyyy = yyyy + 30;
+                brickY = brickY + 30;
             }
 
             textBoxNoB.Text = no.ToString();
@@ -79,9 +79,9 @@ namespace BreakOutGame
  
                 // Remove from the highest index down, so each removal leaves the lower indices
                 // still to be removed pointing at the same bricks.
-                foreach (int i1 in deleteRectangle.OrderByDescending(x => x))
+                foreach (int index in deleteRectangle.OrderByDescending(x => x))
                 {
-                    rectangle.Remove(rectangle.ElementAt(i1));
+                    rectangle.Remove(rectangle.ElementAt(index));
                 }
                 deleteRectangle.Clear();
                 // read mouse
@@ -129,7 +129,7 @@ namespace BreakOutGame
 
 
                 g.FillEllipse(brushB, ball);
-                g.FillRectangle(brushW, player);
+                g.FillRectangle(brushG, player);
    
 
                 // Each pass moves the ball 10 px and waits 50 ms, about 20 frames a second.
@@ -144,7 +144,7 @@ namespace BreakOutGame
 
             g.Dispose();
             brushB.Dispose();
-            brushW.Dispose();
+            brushG.Dispose();
             penR.Dispose();
             buttonStartGame.Enabled = true;
             textBoxNoB.Text = "GAME OVER";
