@@ -26,12 +26,10 @@ namespace BreakOutGame
             int brickY;
             List<int> deleteRectangle = new List<int>();
             Rectangle player = new Rectangle(370, 340, 80, 30);
-            Rectangle[] rc1 = new Rectangle[100];
 
             List<Rectangle> rectangle = new List<Rectangle>();
             SolidBrush brushB = new SolidBrush(Color.Black);
             SolidBrush brushG = new SolidBrush(Color.Green);
-            Pen penR = new Pen(Color.Black, 1);
             Graphics g = this.CreateGraphics();
 
             brickY = 80;
@@ -145,7 +143,6 @@ namespace BreakOutGame
             g.Dispose();
             brushB.Dispose();
             brushG.Dispose();
-            penR.Dispose();
             buttonStartGame.Enabled = true;
             textBoxNoB.Text = "GAME OVER";
         }
